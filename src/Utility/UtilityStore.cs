@@ -9,9 +9,32 @@ namespace Cost.Utility
     {
         public const string ApplicationId = "cbgl";
 
+        private static string dbpath = "";
+
         public static string getApplicationPath()
         {
             return AppDomain.CurrentDomain.BaseDirectory;
+        }
+
+        /// <summary>
+        /// 当前打开的工程文件,没有工程时为 ""
+        /// </summary>
+        public static string getDbpath()
+        {
+            return dbpath;
+        }
+
+        public static void setDbpath(string path)
+        {
+            dbpath = path;
+        }
+
+        /// <summary>
+        /// 工程文件后缀
+        /// </summary>
+        public static string getPjsfix()
+        {
+            return ".cost";
         }
     }
 }
