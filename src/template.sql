@@ -1,5 +1,5 @@
 -- 工程数据库模板:工程信息和各功能的表
-create table if not exists projectinfo (pjif_name text, pjif_username text);
+create table if not exists projectinfo (id integer primary key, pjif_name text, pjif_username text);
 create table if not exists init_account (id integer primary key, account text, amount real);
 create table if not exists init_cash (id integer primary key, amount real, memo text);
 create table if not exists init_payable (id integer primary key, supplier text, amount real);

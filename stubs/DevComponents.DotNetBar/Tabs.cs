@@ -26,6 +26,7 @@ namespace DevComponents.DotNetBar
         public object Tag { get; set; }
         public string Text { get { return text; } set { text = value; owner?.Refresh(this); } }
         public Control AttachedControl { get { return attached; } set { attached = value; owner?.Refresh(this); } }
+        public TabControl Parent { get { return owner; } }
 
         /// <summary>A mouse button pressed on the tab's header.</summary>
         public event MouseEventHandler MouseDown;
