@@ -57,7 +57,6 @@ namespace Cost.FaceForm
             UtilityMainFrm.PjName = tsslpjname;
 
             //打开工程文件 
-             loadmenu = true;    //标识不需要在加载菜单了
             OpenProject(filename); //打开工程
 
               
@@ -133,7 +132,7 @@ namespace Cost.FaceForm
         {
 
 
-            if(haspj)
+            if(haspj && !loadmenu)
              {
                     //创建菜单
                     CreateMenu cm = new CreateMenu();

@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using Cost.BLL;
 using Cost.Utility;
@@ -33,6 +32,7 @@ namespace Cost.FaceForm
             else
             {
                 pib.CreateProject(name, UtilityLogin.LoginName);
+                if (UtilityMainFrm.PjName != null) UtilityMainFrm.PjName.Text = name;
                 DialogResult = DialogResult.OK;
                 Close();
             }

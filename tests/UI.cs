@@ -30,6 +30,13 @@ namespace Cost.Tests
                     try { body(); }
                     catch (Exception ex) { error = ex; }
                     finally { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); }
+                    // FrmMain's Dispose calls Application.Exit, whose quit message would end the
+                    // next modal loop at once: a throw-away dialog takes it.
+                    using (Form drain = new Form { ShowInTaskbar = false })
+                    {
+                        drain.Shown += (s, e) => drain.Close();
+                        drain.ShowDialog();
+                    }
                     done.Set();
                 });
                 done.WaitOne();

@@ -16,6 +16,26 @@ namespace Cost.Utility
             return AppDomain.CurrentDomain.BaseDirectory;
         }
 
+        public static string getApplicationExe
+        {
+            get { return System.Reflection.Assembly.GetEntryAssembly().Location; }
+        }
+
+        public static string getHelp()
+        {
+            return "http://www.renrizo.example/products/cbgl/help/";
+        }
+
+        public static string getAdvice()
+        {
+            return "http://www.renrizo.example/products/cbgl/advice.aspx";
+        }
+
+        public static string getSSWeb()
+        {
+            return "http://www.renrizo.example/";
+        }
+
         /// <summary>
         /// 当前打开的工程文件,没有工程时为 ""
         /// </summary>
