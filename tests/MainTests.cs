@@ -97,10 +97,14 @@ namespace Cost.Tests
                 FrmMain frm = null;
                 Modal(() => frm = new FrmMain(file), f => f.DialogResult = DialogResult.Cancel);
                 Assert.Equal("", Status(frm, "tsslpjname"));
+                frm.Dispose(); // a FrmMain left to the finalizer would call Application.Exit later
+                Drain();
 
                 Login("other@mail.example");
                 Assert.Contains("当前用户名不能打开该工程文件\r\n为了确保文件安全，请使用正确的用户名", Modal(() => frm = new FrmMain(file)));
                 Assert.Equal("", Status(frm, "tsslpjname"));
+                frm.Dispose();
+                Drain();
 
                 Login("owner@mail.example");
                 frm = new FrmMain(file);

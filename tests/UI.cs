@@ -27,16 +27,14 @@ namespace Cost.Tests
             {
                 bodies.Add(() =>
                 {
+                    // Forms left to the finalizer (FrmMain's Dispose calls Application.Exit) go now.
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                    Drain();
                     try { body(); }
                     catch (Exception ex) { error = ex; }
                     finally { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose(); }
-                    // FrmMain's Dispose calls Application.Exit, whose quit message would end the
-                    // next modal loop at once: a throw-away dialog takes it.
-                    using (Form drain = new Form { ShowInTaskbar = false })
-                    {
-                        drain.Shown += (s, e) => drain.Close();
-                        drain.ShowDialog();
-                    }
+                    Drain();
                     done.Set();
                 });
                 done.WaitOne();
@@ -54,6 +52,15 @@ namespace Cost.Tests
             t.IsBackground = true;
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
+        }
+
+        /// <summary>
+        /// FrmMain's Dispose calls Application.Exit, whose quit message (it comes through the X
+        /// server) would end the next modal loop at once: pumping lets it arrive and drops it.
+        /// </summary>
+        public static void Drain()
+        {
+            Pump(() => false, 300);
         }
 
         public static bool Pump(Func<bool> until, int ms = 5000)
