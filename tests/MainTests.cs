@@ -112,6 +112,8 @@ namespace Cost.Tests
                 Assert.Equal(new ProjectInfoBLL().OpenProjecet(file).pjif_name, Status(frm, "tsslpjname"));
                 Assert.Equal(2, Get<SideBar>(frm, "LeftMenu").Panels.Count);
                 Assert.Equal(new[] { "开始", "初始化" }, Tabs(frm));
+                TabControl tabs = Get<TabControl>(frm, "Mainctl");
+                Assert.Equal(0, tabs.Controls.GetChildIndex(tabs.SelectedTab.AttachedControl));
                 Assert.Equal("工程打开成功!", Status(frm, "lblmsgpj"));
             });
         }

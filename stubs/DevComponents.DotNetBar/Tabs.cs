@@ -93,6 +93,12 @@ namespace DevComponents.DotNetBar
             return tab;
         }
 
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (selected != null) Refresh(selected);
+        }
+
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
