@@ -23,7 +23,6 @@ namespace DevComponents.DotNetBar
         }
 
         public string Name { get; set; }
-        public object Tag { get; set; }
         public string Text { get { return text; } set { text = value; owner?.Refresh(this); } }
         public Control AttachedControl { get { return attached; } set { attached = value; owner?.Refresh(this); } }
         public TabControl Parent { get { return owner; } }
@@ -64,8 +63,6 @@ namespace DevComponents.DotNetBar
         public eTabLayoutType TabLayoutType { get; set; }
         public eDotNetBarStyle Style { get; set; }
 
-        public event EventHandler SelectedTabChanged;
-
         public TabItem SelectedTab
         {
             get { return selected; }
@@ -73,7 +70,6 @@ namespace DevComponents.DotNetBar
             {
                 selected = value;
                 foreach (TabItem tab in Tabs) Refresh(tab);
-                SelectedTabChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
