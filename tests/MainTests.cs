@@ -163,7 +163,7 @@ namespace Cost.Tests
         }
 
         [Fact]
-        public void HelpAboutUpdateAndCloseWork()
+        public void ShortcutHelpAboutUpdateAndCloseWork()
         {
             Run(() =>
             {
@@ -173,6 +173,11 @@ namespace Cost.Tests
                 frm.Show();
                 Get<ButtonItem>(frm, "btnhelp").RaiseClick();
                 Get<ButtonItem>(frm, "btnssweb").RaiseClick();
+                Form options = null;
+                Message msg = new Message();
+                Modal(() => typeof(Form).GetMethod("ProcessCmdKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(frm, new object[] { msg, Keys.Control | Keys.I }), f => { options = f; f.Close(); });
+                Assert.IsType<FrmSysSetting>(options);
                 Form about = null;
                 Modal(() => Get<ButtonItem>(frm, "btnabout").RaiseClick(), f => { about = f; f.Close(); });
                 Assert.IsType<FrmAboutUs>(about);
