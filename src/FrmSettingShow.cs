@@ -20,8 +20,7 @@ namespace Cost.FaceForm
         {
             InitializeComponent();
             Text = mim.text;
-            SqliteConnection conn = new SqliteConnection("Data Source=" + UtilityStore.getDbpath() + ";Version=3;");
-            adapter = new SqliteDataAdapter("select * from " + mim.table, conn);
+            adapter = new SqliteDataAdapter("select * from " + mim.table, UtilityDb.Connection(UtilityStore.getDbpath()));
             new SqliteCommandBuilder(adapter);
             adapter.Fill(table);
             grid.DataSource = table;

@@ -8,9 +8,14 @@ namespace Cost.Utility
     /// </summary>
     public static class UtilityDb
     {
+        public static SqliteConnection Connection(string file)
+        {
+            return new SqliteConnection("Data Source=" + file + ";Version=3;");
+        }
+
         public static SqliteConnection Open(string file)
         {
-            SqliteConnection conn = new SqliteConnection("Data Source=" + file + ";Version=3;");
+            SqliteConnection conn = Connection(file);
             conn.Open();
             return conn;
         }
