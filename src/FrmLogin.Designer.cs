@@ -209,6 +209,7 @@ namespace Cost.FaceForm
             this.btnLgoffnet.TabIndex = 4;
             this.btnLgoffnet.Text = "离线登录";
             this.btnLgoffnet.UseVisualStyleBackColor = true;
+            this.btnLgoffnet.Visible = false;
             this.btnLgoffnet.MouseLeave += new System.EventHandler(this.btnrgok_MouseLeave);
             this.btnLgoffnet.Click += new System.EventHandler(this.btnLgoffnet_Click);
             this.btnLgoffnet.MouseEnter += new System.EventHandler(this.btnrgok_MouseEnter);

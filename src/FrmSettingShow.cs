@@ -33,6 +33,8 @@ namespace Cost.FaceForm
                 grid.EndEdit();
                 BindingContext[table].EndCurrentEdit();
                 adapter.Update(table);
+                adapter.Fill(table = new DataTable());
+                grid.DataSource = table;
                 SetMessage(true, "保存成功");
             }
             catch (Exception ex)

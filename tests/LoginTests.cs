@@ -105,7 +105,7 @@ namespace Cost.Tests
         }
 
         [Fact]
-        public void OfflineLoginUsesRememberedPasswordsAndDeleteForgetsAUser()
+        public void ChoosingARememberedUserFillsThePasswordAndDeleteForgetsIt()
         {
             Run(() =>
             {
@@ -115,27 +115,15 @@ namespace Cost.Tests
                 FrmLogin frm = Open();
                 ComboBox users = Find<ComboBox>(frm, "cbxlguser");
                 TextBox pwd = Find<TextBox>(frm, "txtlgpwd");
-                Label msg = Find<Label>(frm, "lblgmsg");
-
-                users.Text = "nobody@mail.example"; pwd.Text = "x";
-                Click(frm, "btnLgoffnet");
-                Assert.Equal("用户名不存在.离线登录需要连线登录并记住密码,离线登录失败", msg.Text);
-                users.Text = "a@mail.example"; pwd.Text = "x";
-                Click(frm, "btnLgoffnet");
-                Assert.Equal("密码错误.离线登录失败", msg.Text);
 
                 users.SelectedItem = "b@mail.example";
                 Assert.Equal("pwd-b", pwd.Text);
                 Assert.False(pwd.Enabled);
+                Assert.True(Find<LinkLabel>(frm, "lkdeluser").Visible);
                 Modal(() => Click(frm, "lkdeluser"));
                 Assert.DoesNotContain("b@mail.example", bll.GetLoginUserPosition());
                 Assert.DoesNotContain("b@mail.example", users.Items.Cast<string>());
-
-                users.SelectedItem = "a@mail.example";
-                Click(frm, "btnLgoffnet");
-                Assert.Equal(DialogResult.OK, frm.DialogResult);
-                Assert.Equal("a@mail.example", UtilityLogin.LoginName);
-                Assert.True(UtilityLogin.OffLog);
+                Assert.Equal("pwd-a", bll.GetHashtable()["a@mail.example"]);
             });
         }
 

@@ -82,12 +82,17 @@ namespace Cost.Tests
                     string table = UtilityMenuCfg.getMenuItemcfg(item.Description, item.Name).table;
                     Assert.Equal(Columns(UtilityDb.Query(file, "select * from " + table)), Columns((DataTable)Find<DataGridView>(page, "grid").DataSource));
                 }
-                items.Items.Single(i => i.Text == "常用计量单位").RaiseClick();
-                Form unit = Page(frm);
-                ((DataTable)Find<DataGridView>(unit, "grid").DataSource).Rows.Add(null, "立方米");
-                Click(unit, "btnsave");
-                Assert.Equal("保存成功", Find<Label>(unit, "lblmsg").Text);
-                Assert.Equal("立方米", UtilityDb.Query(file, "select name from unit").Rows[0][0]);
+                items.Items.Single(i => i.Text == "供应商信息").RaiseClick();
+                Form supplier = Page(frm);
+                DataTable rows = (DataTable)Find<DataGridView>(supplier, "grid").DataSource;
+                rows.Rows.Add(null, "Acme");
+                Click(supplier, "btnsave");
+                rows = (DataTable)Find<DataGridView>(supplier, "grid").DataSource;
+                rows.Rows[0]["contact"] = "Wang";
+                Click(supplier, "btnsave");
+                Assert.Equal("保存成功", Find<Label>(supplier, "lblmsg").Text);
+                DataRow saved = UtilityDb.Query(file, "select name, contact from supplier").Rows[0];
+                Assert.Equal(new object[] { "Acme", "Wang" }, saved.ItemArray);
             });
         }
     }

@@ -28,18 +28,13 @@ namespace Cost.Model.Fctn
         }
 
         /// <summary>
-        /// 打开分组的选项卡,列出该组的功能,双击打开功能
+        /// 打开分组的选项卡,列出该组的功能
         /// </summary>
         public void CreateModelTab(string path, TabControl tabControl, TabItemContextMenuStrip menu, string name, string text)
         {
             if (Select(tabControl, name)) return;
             ListBox list = new ListBox { Dock = DockStyle.Fill, Name = "lstfunction" };
             list.Items.AddRange(UtilityMenuCfg.getMenuItems().Where(m => m.group == name).Select(m => m.text).ToArray());
-            list.DoubleClick += delegate
-            {
-                MenuItemcfg m = UtilityMenuCfg.getMenuItems().FirstOrDefault(i => i.group == name && i.text == (string)list.SelectedItem);
-                if (m != null) CreateTab(path, tabControl, menu, m.name, m.text, name, text);
-            };
             Open(tabControl, menu, name, text, list);
         }
 
