@@ -33,7 +33,9 @@ namespace Cost.FaceForm
                 grid.EndEdit();
                 BindingContext[table].EndCurrentEdit();
                 adapter.Update(table);
-                adapter.Fill(table = new DataTable());
+                //重新读取,新行带上 id;换成新表,网格的当前单元格随之重置
+                table = new DataTable();
+                adapter.Fill(table);
                 grid.DataSource = table;
                 SetMessage(true, "保存成功");
             }
