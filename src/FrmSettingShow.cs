@@ -26,6 +26,11 @@ namespace Cost.FaceForm
             grid.DataSource = table;
         }
 
+        private void btnadd_Click(object sender, EventArgs e)
+        {
+            table.Rows.Add();
+        }
+
         private void btnsave_Click(object sender, EventArgs e)
         {
             try

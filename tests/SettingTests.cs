@@ -84,14 +84,15 @@ namespace Cost.Tests
                 }
                 items.Items.Single(i => i.Text == "供应商信息").RaiseClick();
                 Form supplier = Page(frm);
-                DataTable rows = (DataTable)Find<DataGridView>(supplier, "grid").DataSource;
-                rows.Rows.Add(null, "Acme");
+                DataGridView grid = Find<DataGridView>(supplier, "grid");
+                Click(supplier, "btnadd");
+                grid.Rows[0].Cells["name"].Value = "Acme";
                 Click(supplier, "btnsave");
-                rows = (DataTable)Find<DataGridView>(supplier, "grid").DataSource;
+                DataTable rows = (DataTable)grid.DataSource;
                 rows.Rows[0]["contact"] = "Wang";
                 Click(supplier, "btnsave");
                 Assert.Equal("保存成功", Find<Label>(supplier, "lblmsg").Text);
-                DataRow saved = UtilityDb.Query(file, "select name, contact from supplier").Rows[0];
+                DataRow saved = Assert.Single(UtilityDb.Query(file, "select name, contact from supplier").Rows.Cast<DataRow>());
                 Assert.Equal(new object[] { "Acme", "Wang" }, saved.ItemArray);
             });
         }
