@@ -51,10 +51,11 @@ namespace Cost.BLL
         /// </summary>
         public void CreateProject(string name, string username)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(ProjectPath(name)));
-            UpdateDbPath(ProjectPath(name));
+            string file = ProjectPath(name);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            UpdateDbPath(file);
             new CheckDb().CheckTemplate();
-            UtilityDb.Execute(ProjectPath(name), "insert into projectinfo (pjif_name, pjif_username) values (@p0, @p1)", name, username);
+            UtilityDb.Execute(file, "insert into projectinfo (pjif_name, pjif_username) values (@p0, @p1)", name, username);
         }
     }
 }
