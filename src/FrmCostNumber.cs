@@ -24,6 +24,9 @@ namespace Cost.FaceForm
         //存放修改过的hash
         Hashtable modifyhash = new Hashtable();
 
+        //列表当前显示的编号类型
+        string _bindname = null;
+
         private void FrmCostNumber_Load(object sender, EventArgs e)
         {
             UtilityCostNumber.GetNumList(_listhash);
@@ -349,11 +352,11 @@ namespace Cost.FaceForm
         /// </summary>
         private void btnsave_Click(object sender, EventArgs e)
         {
-            // The node being edited is stashed here because only a change of selection stashes it
-            // otherwise. After that, every stashed node is saved.
-            if (isModify && treelist.SelectedNode != null)
+            // The type still shown is stashed here because only a change of selection stashes it
+            // otherwise. After that, every stashed type is saved.
+            if (isModify && _bindname != null)
             {
-                string name = treelist.SelectedNode.Text;
+                string name = _bindname;
                 Addmodifyhash(name);
             }
             try
@@ -391,7 +394,9 @@ namespace Cost.FaceForm
             if (_listhash.ContainsKey(name))
             {
                 string[] strs = _listhash[name] as string[];
-                Number num = UtilityCostNumber.GetNumberModel(strs[0]);
+                // A type left with stashed edits shows them again instead of the stored rule.
+                Number num = modifyhash.ContainsKey(name) ? modifyhash[name] as Number : UtilityCostNumber.GetNumberModel(strs[0]);
+                _bindname = name;
                 bindlistmember(num);
                 txtconnect.Text = num.connstr.ToString();
                 InitExample();
@@ -410,13 +415,12 @@ namespace Cost.FaceForm
 
         private void treelist_BeforeSelect(object sender, TreeViewCancelEventArgs e)
         {
-            // This runs before AfterSelect rebinds the controls, so the outgoing node's edits are
-            // still on screen and can be stashed by its name.
+            // This runs before AfterSelect rebinds the controls, so the edits of the type last
+            // bound (a group node leaves it on screen) can still be stashed by its name.
             if (isModify)
             {
-                TreeView treelist = sender as TreeView;
-                if (treelist.SelectedNode != null)
-                    Addmodifyhash(treelist.SelectedNode.Text);
+                if (_bindname != null)
+                    Addmodifyhash(_bindname);
                 SetMessage(true, "");
             }
         }

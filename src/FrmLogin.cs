@@ -165,7 +165,6 @@ namespace Cost.FaceForm
                 {
                     return;
                 }
-                checkuser = false ;
                 if (txtpwd1.Text.Length < 1)
                 {
                     SetRgMessage(false, "请填写密码");
@@ -195,6 +194,7 @@ namespace Cost.FaceForm
                         return;
                     }
                     SetRgMessage(true, "注册中....");
+                    checkuser = false ;
                     wpsp.RegUserAsync(txtrgname.Text, UPassport.Client.Utility.MD5Encrypt(txtpwd1.Text));
                 }
             }
@@ -205,7 +205,7 @@ namespace Cost.FaceForm
         /// </summary>
         private void wpsp_RegUserCompleted(object sender, UPassport.Client.WS_Passport.RegUserCompletedEventArgs e)
         {
-            if (e.Result)
+            if (e.Error == null && e.Result)
             {
                 SetRgMessage(true, "注册成功"); verify = true;
                 SetRgMessage(true, "登录中...");

@@ -364,6 +364,7 @@ namespace Cost.FaceForm
 
 
             ProjectInfoBLL pib = new ProjectInfoBLL();
+            string olddbpath = UtilityStore.getDbpath();
 
             //与文件签订合同  把数据库路劲命名 放在程序集Store 类中
             pib.UpdateDbPath(filename);
@@ -379,6 +380,7 @@ namespace Cost.FaceForm
                 MessageBox.Show("当前用户名不能打开该工程文件\r\n" +
                                 "为了确保文件安全，请使用正确的用户名", "提示",
                                      MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                pib.UpdateDbPath(olddbpath); //拒绝打开,仍用原来的工程
 
             }
             else

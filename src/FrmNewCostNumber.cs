@@ -22,6 +22,9 @@ namespace Cost.FaceForm
 
         private TreeNode _BeforeSelectNode = null;
 
+        // 列表当前显示的编号类型
+        private string _bindname = null;
+
         private bool isModify = false;
 
         public FrmNewCostNumber()
@@ -349,11 +352,11 @@ namespace Cost.FaceForm
         /// <param name="e"></param>
         private void btnsave_Click(object sender, EventArgs e)
         {
-            // The node that is still selected has not passed through BeforeSelect, so its pending
-            // edits are queued here before writing.
-            if (isModify && treelist.SelectedNode != null)
+            // The type still shown has not passed through BeforeSelect, so its pending edits are
+            // queued here before writing.
+            if (isModify && _bindname != null)
             {
-                Addmodifyhash(treelist.SelectedNode.Text);
+                Addmodifyhash(_bindname);
             }
             try
             {
@@ -407,7 +410,9 @@ namespace Cost.FaceForm
             if (_listhash.ContainsKey(text))
             {
                 string[] args = _listhash[text] as string[];
-                Number num = UtilityCostNumber.GetNumberModel(args[0]);
+                // A type left with queued edits shows them again instead of the stored rule.
+                Number num = modifyhash.ContainsKey(text) ? modifyhash[text] as Number : UtilityCostNumber.GetNumberModel(args[0]);
+                _bindname = text;
 
                 bindlistmember(num);
 
@@ -435,18 +440,17 @@ namespace Cost.FaceForm
         }
 
         /// <summary>
-        /// Runs before the new node is bound, so the edits still shown belong to the node being
-        /// left. They are queued in modifyhash under that node's text before AfterSelect replaces
-        /// the list.
+        /// Runs before the new node is bound, so the edits still shown belong to the type last
+        /// bound, which a group node leaves in place. They are queued in modifyhash under that
+        /// type's name before AfterSelect replaces the list.
         /// </summary>
         private void treelist_BeforeSelect(object sender, TreeViewCancelEventArgs e)
         {
             if (isModify)
             {
                 //当有编辑时,判断是否保存
-                TreeView tv = sender as TreeView;
-                if (tv.SelectedNode != null)
-                    Addmodifyhash(tv.SelectedNode.Text);
+                if (_bindname != null)
+                    Addmodifyhash(_bindname);
                 SetMessage(true, "");
             }
         }

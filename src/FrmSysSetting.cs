@@ -76,7 +76,9 @@ namespace Cost.FaceForm
         private void showFrm(Form formobj)
         {
             // Clear only detaches the previous page; cached pages keep their state, so values
-            // typed into them survive switching.
+            // typed into them survive switching. A page that is not cached is disposed.
+            if (panel1.Controls.Count > 0 && !formlist.ContainsValue(panel1.Controls[0]))
+                panel1.Controls[0].Dispose();
             panel1.Controls.Clear();
             formobj.FormBorderStyle = FormBorderStyle.None;
             formobj.Dock = DockStyle.Fill;
@@ -115,6 +117,8 @@ namespace Cost.FaceForm
                 frm.Confirm();
                 if (!frm.SaveValidate)
                 {
+                    foreach (ButtonItem btnItem in itemPanel.Items)
+                        if (formlist[btnItem.Name] == frm) { btncheck(btnItem); btnItem.Checked = true; }
                     this.showFrm(frm);
                     validate = false;
                     break;

@@ -69,7 +69,11 @@ namespace Cost.Tests
                 Assert.Equal("密码至少为六位数", RegisterClick(frm, name, "12345", "").Text);
                 Assert.Equal("请填写确认密码", RegisterClick(frm, name, "123456", "").Text);
                 Assert.Equal("两次填写的密码不一致", RegisterClick(frm, name, "123456", "654321").Text);
-                Label msg = RegisterClick(frm, name, "123456", "123456");
+                // corrected and clicked again without leaving the e-mail box
+                Find<TextBox>(frm, "txtpwd1").Text = "123456";
+                Find<TextBox>(frm, "txtpwd2").Text = "123456";
+                Click(frm, "btnrgok");
+                Label msg = Find<Label>(frm, "lbrgmsg");
                 Assert.True(Pump(() => msg.Text.StartsWith("申请试用被拒绝")));
                 Assert.Equal(System.Drawing.Color.Red, msg.ForeColor);
                 Assert.Equal(name, UtilityLogin.LoginName);

@@ -100,9 +100,11 @@ namespace Cost.Tests
                 frm.Dispose(); // a FrmMain left to the finalizer would call Application.Exit later
                 Drain();
 
+                string mine = ProjectInfoBLL.ProjectPath(ProjectTests.NewProject("other@mail.example"));
                 Login("other@mail.example");
                 Assert.Contains("当前用户名不能打开该工程文件\r\n为了确保文件安全，请使用正确的用户名", Modal(() => frm = new FrmMain(file)));
                 Assert.Equal("", Status(frm, "tsslpjname"));
+                Assert.Equal(mine, UtilityStore.getDbpath());
                 frm.Dispose();
                 Drain();
 

@@ -93,6 +93,29 @@ namespace Cost.Tests
         }
 
         [Fact]
+        public void OptionsPageKeepsEditsOfATypeLeftAndOfTheListShownUnderAGroup()
+        {
+            Run(() =>
+            {
+                FrmNewCostNumber frm = Open<FrmNewCostNumber>("收款单");
+                TreeView tree = Find<TreeView>(frm, "treelist");
+                TreeNode group = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "资金单据");
+                TextBox value = Find<TextBox>(frm, "txtformat");
+                value.Text = "S1";
+                tree.SelectedNode = group.Nodes[1];
+                tree.SelectedNode = group.Nodes[0];
+                Assert.Equal("S1", value.Text);
+                tree.SelectedNode = group;
+                Find<TextBox>(frm, "txtconnect").Text = "#";
+                frm.Confirm();
+                Assert.Equal("应用成功", Find<Label>(frm, "lblmsg").Text);
+                Number number = UtilityCostNumber.GetNumberModel("receipt");
+                Assert.Equal("S1", number.regulars[0].value);
+                Assert.Equal("#", number.connstr);
+            });
+        }
+
+        [Fact]
         public void NumberDialogSavesEveryTypeEditedInOneVisit()
         {
             Run(() =>
