@@ -356,8 +356,7 @@ namespace Cost.FaceForm
             // otherwise. After that, every stashed type is saved.
             if (isModify && _bindname != null)
             {
-                string name = _bindname;
-                Addmodifyhash(name);
+                Addmodifyhash(_bindname);
             }
             try
             {
