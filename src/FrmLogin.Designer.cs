@@ -439,7 +439,7 @@ namespace Cost.FaceForm
             this.linkweb.TabIndex = 10;
             this.linkweb.TabStop = true;
             this.linkweb.Text = "http://www.renrizo.example";
-            this.linkweb.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel3_LinkClicked);
+            this.linkweb.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkweb_LinkClicked);
             // 
             // lkfree
             // 

@@ -80,7 +80,7 @@ namespace Cost.FaceForm
             btn.BackColor = Color.Transparent;
         }
         #endregion
-        private void linkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkweb_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             //使用IE打开
             System.Diagnostics.Process.Start("IEXPLORE.EXE", linkweb.Text);
@@ -141,9 +141,6 @@ namespace Cost.FaceForm
                 MessageBox.Show("无法连接或连接超时,请检查网络并保证网络通畅.\r\n如仍然无法登录，请与示例软件联系", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 SetRgMessage(false, "无法验证用户名是否重复");
                 return false;
-            }
-            finally 
-            {
             }
         }
 
