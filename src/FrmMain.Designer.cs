@@ -219,8 +219,7 @@ namespace Cost.FaceForm
                 csbf.BrowseFlags = BrowseFlags.BIF_RETURNONLYFSDIRS | BrowseFlags.BIF_VALIDATE | BrowseFlags.BIF_NEWDIALOGSTYLE;
                 if (csbf.ShowDialog()) //新建文件
                 {
-                    string random = csbf.FolderPath;
-                    UtilityFileOpt.BackUp(random);
+                    UtilityFileOpt.BackUp(csbf.FolderPath);
                 }
             }
             catch (Exception ex)
@@ -517,7 +516,7 @@ namespace Cost.FaceForm
             System.Diagnostics.Process.Start("IEXPLORE.EXE", address);
         }
 
-        private void buttonItem3_Click(object sender, EventArgs e)
+        private void btnssweb_Click(object sender, EventArgs e)
         {
             string address = UtilityStore.getSSWeb();
             System.Diagnostics.Process.Start("IEXPLORE.EXE", address);
@@ -574,7 +573,7 @@ namespace Cost.FaceForm
         {
             
             //升级后重新启动程序
-            if (isupd == true)
+            if (isupd)
             {
                 System.Diagnostics.Process.Start(System.Reflection.Assembly.GetExecutingAssembly().Location);
 
@@ -975,7 +974,7 @@ namespace Cost.FaceForm
             this.btnssweb.ImagePaddingHorizontal = 8;
             this.btnssweb.Name = "btnssweb";
             this.btnssweb.Text = "主页";
-            this.btnssweb.Click += new System.EventHandler(this.buttonItem3_Click);
+            this.btnssweb.Click += new System.EventHandler(this.btnssweb_Click);
             // 
             // btnabout
             // 
