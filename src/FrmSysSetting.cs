@@ -35,7 +35,6 @@ namespace Cost.FaceForm
         }
 
         private Hashtable formlist = new Hashtable();
-        private string lastname = "";
         private ButtonItem lastbtnckeck = null;
         private bool _haspj = false;
         private void buttonItem_Click(object sender, EventArgs e)
