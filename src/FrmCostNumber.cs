@@ -30,9 +30,8 @@ namespace Cost.FaceForm
         private void FrmCostNumber_Load(object sender, EventArgs e)
         {
             UtilityCostNumber.GetNumList(_listhash);
-            foreach (Object key in _listhash.Keys)
+            foreach (Object name in _listhash.Keys)
             {
-                object name = key;
                 string[] strs = _listhash[name] as string[];
                 // Each number type is grouped under a parent node named by the second string of
                 // its entry.
@@ -228,9 +227,7 @@ namespace Cost.FaceForm
         /// </summary>
         private void initRegularValue(Regular rgl)
         {
-            string type = rgl.type;
-            string value = rgl.value;
-            switch (type)
+            switch (rgl.type)
             {
                 case "date":
                     rgl.value = "yyMMdd";
@@ -397,7 +394,7 @@ namespace Cost.FaceForm
                 Number num = modifyhash.ContainsKey(name) ? modifyhash[name] as Number : UtilityCostNumber.GetNumberModel(strs[0]);
                 _bindname = name;
                 bindlistmember(num);
-                txtconnect.Text = num.connstr.ToString();
+                txtconnect.Text = num.connstr;
                 InitExample();
             }
             // Binding a node fires the TextChanged handlers, and through them InitExample sets the

@@ -38,14 +38,13 @@ namespace Cost.FaceForm
             // Element 1 is the group the type is listed under.
             UtilityCostNumber.GetNumList(_listhash);
 
-            foreach (object a in _listhash.Keys)
+            foreach (string tag in _listhash.Keys)
             {
-                string tag = a as string;
                 string[] value = _listhash[tag] as string[];
 
                 // Types that share a group end up under one top-level node.
                 TreeNode node = returnTreeNode(value[1]);
-                TreeNode m_node = new TreeNode(tag.ToString());
+                TreeNode m_node = new TreeNode(tag);
                 node.Nodes.Add(m_node);
             }
         }
@@ -226,9 +225,7 @@ namespace Cost.FaceForm
         /// </summary>
         private void initRegularValue(Regular rgl)
         {
-            string rgltype = rgl.type;
-            string strvalue = rgl.value;
-            switch (rgltype)
+            switch (rgl.type)
             {
                 case "date":
                     rgl.value = "yyMMdd";
@@ -247,7 +244,6 @@ namespace Cost.FaceForm
             string rgltype = rgl.type;
             string strvalue = rgl.value;
             bool isright;
-            string str;
             switch (rgltype)
             {
                 case "date":
@@ -257,8 +253,7 @@ namespace Cost.FaceForm
                         this.SetMessage(false, "不能将该字符转化成相应的日期格式");
                         return null;
                     }
-                    str = System.DateTime.Now.ToString(strvalue);
-                    strvalue = str;
+                    strvalue = System.DateTime.Now.ToString(strvalue);
                     break;
                 case "increase":
                     int len = strvalue.Length;
@@ -300,7 +295,7 @@ namespace Cost.FaceForm
         /// </summary>
         private bool IsDateFormat(string ftstr)
         {
-            Regex regexstr = new Regex("^[" + "dDfFgGmMrRstTuUyY" + "]+$");
+            Regex regexstr = new Regex("^[dDfFgGmMrRstTuUyY]+$");
             return regexstr.Match(ftstr).Success;
         }
 
@@ -310,8 +305,7 @@ namespace Cost.FaceForm
             {
                 Regular rgl = listmember.SelectedItem as Regular;
                 txtformat.Text = rgl.value;
-                string rgltype = rgl.type;
-                switch (rgltype)
+                switch (rgl.type)
                 {
                     case "date":
                         lblsay.Text = "1.d 将日显示为不带前导零的数字(如 1).如果这是用户定义的数字格式中的唯一字符，请使用 %d.\r\n"
@@ -360,9 +354,8 @@ namespace Cost.FaceForm
             }
             try
             {
-                foreach (object a in modifyhash.Keys)
+                foreach (string tag in modifyhash.Keys)
                 {
-                    string tag = a as string;
                     Number entity = modifyhash[tag] as Number;
                     string[] args = _listhash[tag] as string[];
                     // Element 0 of the stored entry is the key passed to the store.
@@ -416,7 +409,7 @@ namespace Cost.FaceForm
 
                 bindlistmember(num);
 
-                txtconnect.Text = num.connstr.ToString();
+                txtconnect.Text = num.connstr;
 
                 InitExample();
             }
@@ -482,14 +475,13 @@ namespace Cost.FaceForm
             }
             NumberEntity.regulars = list;
 
-            string _text = text;
-            if (modifyhash.ContainsKey(_text))
+            if (modifyhash.ContainsKey(text))
             {
-                modifyhash[_text] = NumberEntity;
+                modifyhash[text] = NumberEntity;
             }
             else
             {
-                modifyhash.Add(_text, NumberEntity);
+                modifyhash.Add(text, NumberEntity);
             }
         }
 
